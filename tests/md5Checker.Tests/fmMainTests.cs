@@ -1,0 +1,141 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace md5Checker.Tests
+{
+    /// <summary>
+    /// Each job of md5Checker through fmMain, as Program creates it, under Mono and Xvfb.
+    /// </summary>
+    public class fmMainTests
+    {
+        const string AbcMd5 = "900150983cd24fb0d6963f7d28e17f72";
+        static readonly int Tick = Color.FromArgb(0, 128, 0).ToArgb();
+        static readonly int Cross = Color.FromArgb(255, 0, 0).ToArgb();
+
+        static string TempFile(string text)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        // Puts clip in the clipboard (null empties it), starts fmMain and waits for the hashing to end.
+        static fmMain Open(string path, string clip)
+        {
+            if (clip == null) Clipboard.Clear(); else Clipboard.SetText(clip);
+            fmMain form = new fmMain(path);
+            form.Show();
+            WaitForHash(form);
+            return form;
+        }
+
+        static void WaitForHash(fmMain form)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!form.Controls["buChooseFile"].Enabled && watch.ElapsedMilliseconds < 10000) Application.DoEvents();
+        }
+
+        // The colour of the image beside the MD5 boxes, or null when there is none.
+        static int? Result(fmMain form)
+        {
+            Bitmap image = (Bitmap)((PictureBox)form.Controls["pbResultat"]).Image;
+            return image == null ? (int?)null : image.GetPixel(0, 0).ToArgb();
+        }
+
+        // Clicks the first entry of a menu: 0 is Fichier > Quitter, 1 is ? > A propos...
+        static void ClickMenu(fmMain form, int menu)
+        {
+            ((ToolStripMenuItem)((MenuStrip)form.Controls["mnuStrip"]).Items[menu]).DropDownItems[0].PerformClick();
+        }
+
+        [Fact]
+        public void StartWithFilePathShowsItsMd5()
+        {
+            fmMain form = Open(TempFile("abc"), null);
+
+            Assert.Equal(AbcMd5, form.Controls["tbMd5Source"].Text);
+        }
+
+        [Fact]
+        public void ClipboardTextOf32CharactersBecomesExpectedMd5()
+        {
+            fmMain form = Open(TempFile("abc"), AbcMd5);
+            Assert.Equal(AbcMd5, form.Controls["tbMd5"].Text);
+            Assert.Equal(Tick, Result(form));
+
+            Assert.Equal("", Open("", "pas un MD5").Controls["tbMd5"].Text);
+        }
+
+        [Fact]
+        public void TypingExpectedMd5ShowsCrossOrTick()
+        {
+            fmMain form = Open(TempFile("abc"), null);
+
+            form.Controls["tbMd5"].Text = "d41d8cd98f00b204e9800998ecf8427e";
+            Assert.Equal(Cross, Result(form));
+            form.Controls["tbMd5"].Text = AbcMd5;
+            Assert.Equal(Tick, Result(form));
+        }
+
+        [Fact]
+        public void ChooseFileHashesTheFileChosenInTheDialog()
+        {
+            string path = TempFile("abc");
+            fmMain form = Open("", null);
+
+            // The dialog is modal: xdotool types the path into it and presses Return.
+            using (Process.Start("bash", "-c \"sleep 2; xdotool type --delay 20 '" + path + "'; xdotool key Return\""))
+            {
+                ((Button)form.Controls["buChooseFile"]).PerformClick();
+                WaitForHash(form);
+            }
+
+            Assert.Equal(path, form.Controls["laSelectedFile"].Text);
+            Assert.Equal(AbcMd5, form.Controls["tbMd5Source"].Text);
+        }
+
+        [Fact]
+        public void QuitterClosesTheWindow()
+        {
+            fmMain form = Open("", null);
+
+            ClickMenu(form, 0);
+            Application.DoEvents();
+
+            Assert.False(form.Visible);
+        }
+
+        [Fact]
+        public void AProposOpensAboutBoxAndOkClosesIt()
+        {
+            fmMain form = Open("", null);
+            abb1 about = null;
+            bool forced = false;
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    if (about == null)
+                    {
+                        about = Application.OpenForms.OfType<abb1>().Single();
+                        ((Button)about.Controls["buOk"]).PerformClick();
+                    }
+                    else
+                    {
+                        forced = true;
+                        about.Close();
+                    }
+                };
+                timer.Start();
+                ClickMenu(form, 1);
+            }
+
+            Assert.NotNull(about);
+            Assert.False(forced, "OK did not close the About box");
+        }
+    }
+}
