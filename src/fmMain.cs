@@ -101,30 +101,36 @@ namespace md5Checker
 
             tbMd5Source.Text = this.sbuilder.ToString();
 
-            // Comparison is ordinal and case-sensitive, so an expected value typed in uppercase
-            // shows a cross.
-            if ((tbMd5Source.Text == tbMd5.Text) && (tbMd5.Text != "") && (tbMd5Source.Text != ""))
+            if (String.Equals(tbMd5Source.Text, tbMd5.Text, StringComparison.OrdinalIgnoreCase) && (tbMd5.Text != "") && (tbMd5Source.Text != ""))
             {
                 pbResultat.Image = Resources.Tick_32;
             }
             else if ((tbMd5.Text != "") && (tbMd5Source.Text != ""))
             {
                 pbResultat.Image = Resources.Cross_32;
+            }
+            else
+            {
+                pbResultat.Image = null;
             }
         }
 
         /// <summary>
-        /// Rechecks on every edit; when either box is empty the previous image is left as it is.
+        /// Rechecks on every edit; when either box is empty the image is cleared.
         /// </summary>
         private void tbMd5_TextChanged(object sender, EventArgs e)
         {
-            if ((tbMd5Source.Text == tbMd5.Text) && (tbMd5.Text != "") && (tbMd5Source.Text != ""))
+            if (String.Equals(tbMd5Source.Text, tbMd5.Text, StringComparison.OrdinalIgnoreCase) && (tbMd5.Text != "") && (tbMd5Source.Text != ""))
             {
                 pbResultat.Image = Resources.Tick_32;
             }
             else if ((tbMd5.Text != "") && (tbMd5Source.Text != ""))
             {
                 pbResultat.Image = Resources.Cross_32;
+            }
+            else
+            {
+                pbResultat.Image = null;
             }
         }
 

@@ -82,6 +82,23 @@ namespace md5Checker.Tests
         }
 
         [Fact]
+        public void ComparisonIgnoresCaseAndLeavesNoImageWithoutExpectedMd5()
+        {
+            fmMain form = Open(TempFile("abc"), null);
+
+            form.Controls["tbMd5"].Text = AbcMd5.ToUpperInvariant();
+            Assert.Equal(Tick, Result(form));
+            form.Controls["tbMd5"].Text = "";
+            Assert.Null(Result(form));
+
+            // A second file hashed with the expected box empty drops the image of the one before.
+            form = new fmMain(TempFile("abcd"));
+            ((PictureBox)form.Controls["pbResultat"]).Image = new Bitmap(32, 32);
+            WaitForHash(form);
+            Assert.Null(Result(form));
+        }
+
+        [Fact]
         public void ChooseFileHashesTheFileChosenInTheDialog()
         {
             string path = TempFile("abc");
