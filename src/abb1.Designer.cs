@@ -1,20 +1,7 @@
-using System.ComponentModel;
-using System.Windows.Forms;
-
 namespace md5Checker
 {
     public partial class abb1
     {
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -70,7 +57,6 @@ namespace md5Checker
 
         #endregion
 
-        private IContainer components;
         private System.Windows.Forms.Label laProductName;
         private System.Windows.Forms.Label laVersion;
         private System.Windows.Forms.Button buOk;
