@@ -26,18 +26,29 @@ namespace md5Checker
             {
                 this.fichierChoisi = path;
 
-                this.stream = new FileStream(this.fichierChoisi, FileMode.Open, FileAccess.Read);
+                try
+                {
+                    this.stream = new FileStream(this.fichierChoisi, FileMode.Open, FileAccess.Read);
 
-                laSelectedFile.Text = this.fichierChoisi;
+                    laSelectedFile.Text = this.fichierChoisi;
 
-                pbWait.Enabled = true;
-                pbWait.Visible = true;
+                    pbWait.Enabled = true;
+                    pbWait.Visible = true;
 
-                // The button stays disabled while the worker runs, since RunWorkerAsync throws if
-                // called again while busy.
-                this.buChooseFile.Enabled = false;
+                    // The button stays disabled while the worker runs, since RunWorkerAsync throws if
+                    // called again while busy.
+                    this.buChooseFile.Enabled = false;
 
-                bworker.RunWorkerAsync();
+                    bworker.RunWorkerAsync();
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    System.Windows.Forms.MessageBox.Show("Accès refusé sur le fichier choisi", "Accès refusé", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                catch (IOException ex)
+                {
+                    System.Windows.Forms.MessageBox.Show("Impossible d'ouvrir le fichier choisi :\n" + ex.Message, "Erreur de lecture", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
@@ -66,6 +77,10 @@ namespace md5Checker
                 catch (UnauthorizedAccessException)
                 {
                     System.Windows.Forms.MessageBox.Show("Accès refusé sur le fichier choisi", "Accès refusé", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                catch (IOException ex)
+                {
+                    System.Windows.Forms.MessageBox.Show("Impossible d'ouvrir le fichier choisi :\n" + ex.Message, "Erreur de lecture", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

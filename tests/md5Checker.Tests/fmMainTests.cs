@@ -52,12 +52,43 @@ namespace md5Checker.Tests
             ((ToolStripMenuItem)((MenuStrip)form.Controls["mnuStrip"]).Items[menu]).DropDownItems[0].PerformClick();
         }
 
+        // Runs action and closes the message box with this caption that it shows; false when it shows none.
+        static bool ShowsMessage(string caption, System.Action action)
+        {
+            bool shown = false;
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == caption);
+                    if (box != null) { shown = true; box.Close(); }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        // Clicks "Choisir un fichier"; xdotool types the path into the modal dialog and presses Return.
+        static void Choose(fmMain form, string path)
+        {
+            using (Process.Start("bash", "-c \"sleep 2; xdotool type --delay 20 '" + path + "'; xdotool key Return\""))
+            {
+                ((Button)form.Controls["buChooseFile"]).PerformClick();
+                WaitForHash(form);
+            }
+        }
+
         [Fact]
         public void StartWithFilePathShowsItsMd5()
         {
             fmMain form = Open(TempFile("abc"), null);
 
             Assert.Equal(AbcMd5, form.Controls["tbMd5Source"].Text);
+
+            // A path that can't be opened shows a message.
+            Assert.True(ShowsMessage("Erreur de lecture", () => Open("/nonexistent/abc", null)));
+            Assert.True(ShowsMessage("Accès refusé", () => Open(Path.GetTempPath(), null)));
         }
 
         [Fact]
@@ -104,15 +135,16 @@ namespace md5Checker.Tests
             string path = TempFile("abc");
             fmMain form = Open("", null);
 
-            // The dialog is modal: xdotool types the path into it and presses Return.
-            using (Process.Start("bash", "-c \"sleep 2; xdotool type --delay 20 '" + path + "'; xdotool key Return\""))
-            {
-                ((Button)form.Controls["buChooseFile"]).PerformClick();
-                WaitForHash(form);
-            }
+            Choose(form, path);
 
             Assert.Equal(path, form.Controls["laSelectedFile"].Text);
             Assert.Equal(AbcMd5, form.Controls["tbMd5Source"].Text);
+
+            // A file that another program holds open alone shows a message.
+            using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Assert.True(ShowsMessage("Erreur de lecture", () => Choose(form, path)));
+            }
         }
 
         [Fact]
