@@ -114,7 +114,8 @@ namespace md5Checker
 
             this.buChooseFile.Enabled = true;
 
-            tbMd5Source.Text = this.sbuilder.ToString();
+            // A read error leaves no MD5, rather than the one of the file hashed before.
+            tbMd5Source.Text = e.Error == null ? this.sbuilder.ToString() : "";
 
             if (String.Equals(tbMd5Source.Text, tbMd5.Text, StringComparison.OrdinalIgnoreCase) && (tbMd5.Text != "") && (tbMd5Source.Text != ""))
             {
@@ -127,6 +128,11 @@ namespace md5Checker
             else
             {
                 pbResultat.Image = null;
+            }
+
+            if (e.Error != null)
+            {
+                System.Windows.Forms.MessageBox.Show("Impossible de lire le fichier choisi :\n" + e.Error.Message, "Erreur de lecture", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -86,9 +86,11 @@ namespace md5Checker.Tests
 
             Assert.Equal(AbcMd5, form.Controls["tbMd5Source"].Text);
 
-            // A path that can't be opened shows a message.
+            // A path that can't be opened, or whose reading fails, shows a message and no MD5.
             Assert.True(ShowsMessage("Erreur de lecture", () => Open("/nonexistent/abc", null)));
             Assert.True(ShowsMessage("Accès refusé", () => Open(Path.GetTempPath(), null)));
+            Assert.True(ShowsMessage("Erreur de lecture", () => form = Open("/proc/self/mem", null)));
+            Assert.Equal("", form.Controls["tbMd5Source"].Text);
         }
 
         [Fact]
