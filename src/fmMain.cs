@@ -88,11 +88,13 @@ namespace md5Checker
         private void bworker_DoWork(object sender, DoWorkEventArgs e)
         {
 
-            MD5 md5 = new MD5CryptoServiceProvider();
-
-            // ComputeHash reads the stream from its current position to the end, so the stream
-            // must be freshly opened; MD5 always yields 16 bytes.
-            byte[] fileData = md5.ComputeHash(stream);
+            byte[] fileData;
+            using (MD5 md5 = new MD5CryptoServiceProvider())
+            {
+                // ComputeHash reads the stream from its current position to the end, so the stream
+                // must be freshly opened; MD5 always yields 16 bytes.
+                fileData = md5.ComputeHash(stream);
+            }
              this.sbuilder = new StringBuilder();
 
             for (int i = 0; i < fileData.Length; i++)
