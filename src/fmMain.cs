@@ -88,20 +88,20 @@ namespace md5Checker
         private void bworker_DoWork(object sender, DoWorkEventArgs e)
         {
 
-            byte[] fileData;
+            byte[] hash;
             using (MD5 md5 = new MD5CryptoServiceProvider())
             {
                 // ComputeHash reads the stream from its current position to the end, so the stream
                 // must be freshly opened; MD5 always yields 16 bytes.
-                fileData = md5.ComputeHash(stream);
+                hash = md5.ComputeHash(stream);
             }
              this.sbuilder = new StringBuilder();
 
-            for (int i = 0; i < fileData.Length; i++)
+            for (int i = 0; i < hash.Length; i++)
             {
                 // "x2" writes each byte as two lowercase hex digits, so the result is 32
                 // characters, e.g. byte 10 becomes "0a".
-                this.sbuilder.Append(fileData[i].ToString("x2"));
+                this.sbuilder.Append(hash[i].ToString("x2"));
             }
         }
 
